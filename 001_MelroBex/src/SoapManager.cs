@@ -126,7 +126,7 @@ namespace MelroBex
 				this._clientInfoHeader.AppID = _clientInfoText + "Get Class MetaData";
 				SOAP.MetaDataClass[] metaDataClass;
 
-				this._client.GetMetaDataForClass( this._clientInfoHeader, this._apiHeader, new string[1] { className }, new RNObjectType[0], (string) null, out metaDataClass );
+				this._client.GetMetaDataForClass( this._clientInfoHeader, this._apiHeader, new string[1] { className }, new RNObjectType[0], (string[]) null, out metaDataClass );
 
 				return metaDataClass[ 0 ].Attributes;
 			}
@@ -274,15 +274,15 @@ namespace MelroBex
 			}
 		}
 
-		protected static GenericField CreateGenericField( string Name, ItemsChoiceType itemsChoiceType, object Value )
+		protected static GenericField CreateGenericField( string name, ItemsChoiceType items_itemType, object item_value )
 		{
 			return new GenericField()
 			{
-				name = Name,
+				name = name,
 				DataValue = new DataValue
 				{
-					ItemsElementName = new[] { itemsChoiceType },
-					Items = new[] { Value }
+					ItemsElementName = new[] { items_itemType },
+					Items = new[] { item_value }
 				}
 			};
 		}

@@ -74,7 +74,7 @@ namespace ChatAddIn
 
             // The incident ID is taken from the SOAP communicator, not from the workspace record
             // read on the next line.
-            incidentID = this.soap.LioIncID;
+            incidentID = this.soap.AlmetraIncID;
             incident = recordContext.GetWorkspaceRecord(RightNow.AddIns.Common.WorkspaceRecordType.Incident) as IIncident;
 
 
@@ -113,13 +113,13 @@ namespace ChatAddIn
             if (customerLocaleLabel == "0")
             {
                 globalContext.LogMessage(Properties.Resources.logPrefix + "Invalid customer locale.");
-                throw new Exception("No translation possible: Unable to retrieve customer language. Update the customer language field and try again.\r\n" + Properties.Resources.contactLio);
+                throw new Exception("No translation possible: Unable to retrieve customer language. Update the customer language field and try again.\r\n" + Properties.Resources.contactAlmetra);
             }
 
             if (supportLocale == "0")
             {
                 globalContext.LogMessage(Properties.Resources.logPrefix + "Invalid agent locale.");
-                throw new Exception("No translation possible: Unable to retrieve customer language. Update the customer language field and try again.\r\n" + Properties.Resources.contactLio);
+                throw new Exception("No translation possible: Unable to retrieve customer language. Update the customer language field and try again.\r\n" + Properties.Resources.contactAlmetra);
             }
 
             // This compares raw strings, which are labels or numeric IDs depending on

@@ -1,4 +1,5 @@
 using System;
+using System.AddIn;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using MelroBex;
 using MelroBex.SOAP;
-using MelroBex.SOAP.SWS;
-using MelroBex.SOAP.Config;
 using System.Net;
 
 namespace ChatAddIn
@@ -247,7 +245,7 @@ namespace ChatAddIn
 
             _messagesTable = new System.Windows.Forms.TableLayoutPanel();
             Miscellaneous.DoubleBuffer(_messagesTable);
-            _messagesTable.RowCount = Source == Sources.Notification ? 1 : 2;
+            _messagesTable.RowCount = Source == Sources.NoTranslate ? 1 : 2;
             for (int j = 0; j < Table.RowCount; j++) _messagesTable.RowStyles.Add(new RowStyle());
             _messagesTable.ColumnCount = 2;
             _messagesTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
@@ -322,7 +320,7 @@ namespace ChatAddIn
                 _messagesTable.Controls.Add(_messages[0], 0, 0);
                 _messagesTable.Controls.Add(_messages[1], 0, 1);
             }
-            else if (Source == Sources.Notification)
+            else if (Source == Sources.NoTranslate)
             {
                 _messagesTable.Controls.Add(_messages[0], 0, 0);
             }
@@ -639,11 +637,11 @@ namespace ChatAddIn
                 Color color;
                 switch (_statusType)
                 {
-                    case StatusTypes.Alert:
+                    case StatusTypes.Failure:
                         color = Color.Salmon;
                         break;
 
-                    case StatusTypes.Attention:
+                    case StatusTypes.Attempt:
                         color = Color.LightBlue;
                         break;
 

@@ -63,7 +63,7 @@ namespace ChatAddIn
         /// Only the tag markup is removed and the inner text is kept. For example, '&lt;span
         /// class="notranslate"&gt;x&lt;/span&gt;' becomes "x".
         /// </summary>
-        public static string RemoveSpans(string message)
+        public static string RemoveSpans(this string message)
         {
             return Regex.Replace(message, "<span class=\"notranslate\">|<span id=\"[a-f0-9-]*?\">|<\\/span>", "", RegexOptions.IgnoreCase);
         }

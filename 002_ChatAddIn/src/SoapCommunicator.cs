@@ -378,42 +378,42 @@ namespace ChatAddIn
                 var genFields = new List<GenericField>
                 {
                     CreateGenericField(name: "contentType"
-                                     , items_itemType: ItemsChoiceType.namedValue
+                                     , items_itemType: ItemsChoiceType.IntegerValue
                                      , item_value: statusSet_systemValue),
 
                     // Stores id value of OSC incident.
                     CreateGenericField(name: "incidentID",
-                                     items_itemType: ItemsChoiceType.namedIDValue,
+                                     items_itemType: ItemsChoiceType.NamedIDValue,
                                      item_value: CreateNamedID((int)_oscIncID)),
 
                     // Stores project ID of the chat analysis project that that the customer message was originally submitted to.
                     CreateGenericField(name: "sourceLNProjectID",
-                                     items_itemType: ItemsChoiceType.namedValue,
+                                     items_itemType: ItemsChoiceType.IntegerValue,
                                      item_value: attributes.rnResponseProjectId),
 
                     // Stores system comments, title : value, title : value
                     CreateGenericField(name: "statusMessage",
-                                     items_itemType: ItemsChoiceType.stringValue,
+                                     items_itemType: ItemsChoiceType.StringValue,
                                      item_value: "Chat Message Translation"),
 
                     // Stores the plain-text version of the translated message.
                     CreateGenericField(name: "text",
-                                     items_itemType: ItemsChoiceType.stringValue,
+                                     items_itemType: ItemsChoiceType.StringValue,
                                      item_value: message.translatedMessage),
 
                     // One of the list values that were bulk imported through the admin interface.
                     CreateGenericField(name: "threadType",
-                                     items_itemType: ItemsChoiceType.namedValue,
+                                     items_itemType: ItemsChoiceType.IntegerValue,
                                      item_value: message.threadType),
 
                     // Stores the translationID returned in the translate() call initiation response
                     CreateGenericField(name: "translationID",
-                                     items_itemType: ItemsChoiceType.namedValue,
+                                     items_itemType: ItemsChoiceType.IntegerValue,
                                      item_value: message.translationID),
 
                     // Stores the word count of the translated text, including nested-content counts.
                     CreateGenericField(name: "wordCount",
-                                     items_itemType: ItemsChoiceType.namedValue,
+                                     items_itemType: ItemsChoiceType.IntegerValue,
                                      item_value: message.wordCount)
                 };
 
