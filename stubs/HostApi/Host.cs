@@ -46,11 +46,7 @@ namespace RightNow.AddIns.Host
         /// </summary>
         public void PrepareConnectSession(ChannelFactory channelFactory)
         {
-            channelFactory.Endpoint.Binding = new BasicHttpBinding
-            {
-                MessageEncoding = WSMessageEncoding.Mtom,
-                MaxReceivedMessageSize = 1048576
-            };
+            channelFactory.Endpoint.Binding = new BasicHttpBinding { MaxReceivedMessageSize = 1048576 };
             channelFactory.Endpoint.Address = new EndpointAddress(SoapUrl);
         }
     }

@@ -255,7 +255,8 @@ namespace MelroBex.SOAP {
         private RNObject[] rNObjectsResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("RNObjectsResult", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RNObject", IsNullable=false)]
         public RNObject[] RNObjectsResult {
             get {
                 return this.rNObjectsResultField;
@@ -305,7 +306,8 @@ namespace MelroBex.SOAP {
         private CreateProcessingOptions processingOptionsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("RNObjects", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RNObject", IsNullable=false)]
         public RNObject[] RNObjects {
             get {
                 return this.rNObjectsField;
@@ -608,7 +610,8 @@ namespace MelroBex.SOAP {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Threads", Order=4)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Thread", IsNullable=false)]
         public Thread[] Threads {
             get {
                 return this.threadsField;
@@ -810,7 +813,8 @@ namespace MelroBex.SOAP {
         private StandardContentContentValue[] contentValuesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ContentValues", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StandardContentContentValue", IsNullable=false)]
         public StandardContentContentValue[] ContentValues {
             get {
                 return this.contentValuesField;
@@ -910,7 +914,8 @@ namespace MelroBex.SOAP {
         private RNObjectType objectTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("GenericFields", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("GenericField", IsNullable=false)]
         public GenericField[] GenericFields {
             get {
                 return this.genericFieldsField;
@@ -1039,7 +1044,8 @@ namespace MelroBex.SOAP {
         private MetaDataAttribute[] attributesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Attributes", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("MetaDataAttribute", IsNullable=false)]
         public MetaDataAttribute[] Attributes {
             get {
                 return this.attributesField;
