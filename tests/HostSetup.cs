@@ -6,8 +6,8 @@ using RightNow.AddIns.Host;
 namespace Tests
 {
     /// <summary>
-    /// A desktop as the add-in finds it: languages English (1), German (2) and French (3), an
-    /// incident menu field "Customer Language" (id 10) with the same three options, an agent
+    /// A desktop as the add-in finds it: languages English (1), German (2), French (3) and Japanese
+    /// (4), an incident menu field "Customer Language" (id 10) with the same options, an agent
     /// (account 7) and a chat workspace on incident 5, "240101-000001".
     /// </summary>
     public class HostSetup
@@ -23,7 +23,7 @@ namespace Tests
 
         public HostSetup()
         {
-            var languages = new List<IOptlistItem> { new OptlistItem(1, "English"), new OptlistItem(2, "German"), new OptlistItem(3, "French") };
+            var languages = new List<IOptlistItem> { new OptlistItem(1, "English"), new OptlistItem(2, "German"), new OptlistItem(3, "French"), new OptlistItem(4, "Japanese") };
             Global.Optlists[22] = languages;
             Global.Optlists[92] = new List<IOptlistItem> { new OptlistItem(LanguageFieldId, LanguageField), new OptlistItem(11, "ln_status") };
             Global.Optlists[50331648 + LanguageFieldId] = languages;
@@ -33,9 +33,9 @@ namespace Tests
         }
 
         /// <summary>The chat's attributes as Launcher.CreateWSControl makes them, with the default settings.</summary>
-        public ChatAttributes Attributes(SoapCommunicator soap, int qualityRatingType = 1)
+        public ChatAttributes Attributes(SoapCommunicator soap, bool sendAsHtml = true)
         {
-            return new ChatAttributes(Record, Global, soap, false, true, "machine", false, "1", "default", "Black", "DimGray", qualityRatingType, "Flag a poor translation");
+            return new ChatAttributes(Record, Global, soap, false, sendAsHtml, "machine", false, "1", "default", "Black", "DimGray", 1, "Flag a poor translation");
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Tests
             Assert.Equal(0, LocaleManager.GetCustomLocaleFieldId(host.Global, "default"));
             Assert.Equal(3, LocaleManager.GetCustomLocaleId(host.Global, HostSetup.LanguageField, "French"));
             Assert.Equal(0, LocaleManager.GetCustomLocaleId(host.Global, HostSetup.LanguageField, "Klingon"));
-            Assert.Equal(new[] { "English", "German", "French" }, LocaleManager.GetAllLocales(host.Global).Select(l => l.Item2));
+            Assert.Equal(new[] { "English", "German", "French", "Japanese" }, LocaleManager.GetAllLocales(host.Global).Select(l => l.Item2));
             Assert.Throws<Exception>(() => LocaleManager.GetOscLocaleId(host.Global, "Klingon"));
         }
     }

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.ServiceModel;
 using RightNow.AddIns.AddInViews;
 using RightNow.AddIns.Common;
@@ -48,6 +49,25 @@ namespace RightNow.AddIns.Host
         {
             channelFactory.Endpoint.Binding = new BasicHttpBinding { MaxReceivedMessageSize = 1048576 };
             channelFactory.Endpoint.Address = new EndpointAddress(SoapUrl);
+        }
+    }
+
+    /// <summary>
+    /// What the desktop does before Initialize where the site configures nothing: each
+    /// [ServerConfigProperty] property of the add-in gets its declared default.
+    /// </summary>
+    public static class ServerConfiguration
+    {
+        public static void ApplyDefaults(object addIn)
+        {
+            foreach (PropertyInfo property in addIn.GetType().GetProperties())
+            {
+                var setting = (ServerConfigPropertyAttribute)Attribute.GetCustomAttribute(property, typeof(ServerConfigPropertyAttribute));
+                if (setting != null)
+                {
+                    property.SetValue(addIn, Convert.ChangeType(setting.DefaultValue, property.PropertyType));
+                }
+            }
         }
     }
 
