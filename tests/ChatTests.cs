@@ -146,10 +146,14 @@ namespace Tests
             Button flag = message.Table.Controls[1].Controls.OfType<Button>().Single();
             Func<int?> points = () => servers.Translation.Ratings.Values.SingleOrDefault(r => r.TranslationId == message.translationID)?.RatingPoints;
 
-            flag.PerformClick();
-            await LauncherTests.WaitFor(() => points() == 1);
-            flag.PerformClick();
-            await LauncherTests.WaitFor(() => points() == 0);
+            foreach (int expected in new[] { 1, 0 })
+            {
+                // The click shows its image at once and again when the rating is stored.
+                flag.PerformClick();
+                System.Drawing.Image shown = flag.Image;
+                await LauncherTests.WaitFor(() => flag.Image != shown);
+                Assert.Equal(expected, points());
+            }
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace Tests
             host = servers.Host();
         }
 
-        public static async Task WaitFor(Func<bool> condition)
+        internal static async Task WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
             {
