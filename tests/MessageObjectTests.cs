@@ -80,14 +80,25 @@ namespace Tests
         }
 
         [Fact]
-        public void ResizeKeepsRowsWithinTheNewWidth()
+        public void ResizeKeepsRowsWithinTheNewWidthAndAppliesFontSize()
         {
             var message = Print("", "Hallo", Sources.Customer, true);
-            message.ResizeMessageTable(300, 80);
+            try
+            {
+                Miscellaneous.FontSize = 14;
+                Miscellaneous.FontSize = 30;
+                message.ResizeMessageTable(300, 80);
 
-            Assert.Equal(new Size(298, 0), message.Table.MaximumSize);
-            Assert.Equal(90, Part(message, 0).ColumnStyles[0].Width);
-            Assert.All(Part(message, 1).Controls.OfType<HtmlLabel>(), l => Assert.Equal(274, l.MaximumSize.Width));
+                Assert.Equal(new Size(298, 0), message.Table.MaximumSize);
+                Assert.Equal(90, Part(message, 0).ColumnStyles[0].Width);
+                Assert.All(Part(message, 1).Controls.OfType<HtmlLabel>(), l => Assert.Equal(274, l.MaximumSize.Width));
+                Assert.All(Part(message, 1).Controls.OfType<HtmlLabel>(), l => Assert.Equal(14, l.Font.Size));
+                Assert.Equal(12, Part(message, 0).GetControlFromPosition(0, 0).Font.Size);
+            }
+            finally
+            {
+                Miscellaneous.FontSize = 12;
+            }
         }
     }
 }
