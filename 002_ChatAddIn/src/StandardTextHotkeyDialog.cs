@@ -44,12 +44,13 @@ namespace ChatAddIn
 
         private void okButton_Click(object sender, EventArgs e)
         {
-            string text = _soap.GetStandardTextForHotkey(hotkeyTextBox.Text.Trim());
+            string hotkey = hotkeyTextBox.Text.Trim();
+            string text = _soap.GetStandardTextForHotkey(hotkey);
 
             if (text.Length > 0)
             {
                 _responseTextBox.SelectedText = text;
-                _globalContext.LogMessage(Properties.Resources.logPrefix + "Inserted standard text for hotkey " + hotkeyTextBox.Text.Trim());
+                _globalContext.LogMessage(Properties.Resources.logPrefix + "Inserted standard text for hotkey " + hotkey);
             }
         }
     }

@@ -42,13 +42,12 @@ namespace RightNow.AddIns.Host
         }
 
         /// <summary>
-        /// The agent's session needs no credentials of the add-in's own; the factory is set to
-        /// reach SoapUrl over plain HTTP, which the Connect stand-in serves.
+        /// The agent's session needs no credentials of the add-in's own; the factory, already
+        /// addressed to SoapUrl, is set to reach it over plain HTTP, which the Connect stand-in serves.
         /// </summary>
         public void PrepareConnectSession(ChannelFactory channelFactory)
         {
             channelFactory.Endpoint.Binding = new BasicHttpBinding { MaxReceivedMessageSize = 1048576 };
-            channelFactory.Endpoint.Address = new EndpointAddress(SoapUrl);
         }
     }
 
