@@ -200,5 +200,26 @@ namespace Tests
             Assert.Equal(agent.translatedMessage, field(lnThreads[1], "text"));
             Assert.Contains("ALMETRA Chat: Finalized transcripts.", host.Global.Log);
         }
+
+        [Fact]
+        public async Task ChatEndKeepsTemporaryIncidentWhenTranscriptIsRefused()
+        {
+            MessageObject customer = Print("", "Hallo", Sources.Customer, "Klaus");
+            await customer.GetTranslation();
+            servers.Connect.ReadOnly.Add(real.ID);
+            int before = servers.Connect.GenericObjects.Count;
+
+            // The failure is shown in a dialog, which is closed once it is open.
+            using (var closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
+                closer.Start();
+                soap.TransferContentToOscIncident(attributes, new List<MessageObject> { customer });
+            }
+
+            Assert.True(servers.Connect.Incidents.ContainsKey(soap.AlmetraIncID));
+            Assert.Equal(before, servers.Connect.GenericObjects.Count);
+            Assert.Contains("ALMETRA Chat: Transcript finalization failed: Unable to save translation transcript.", host.Global.Log);
+        }
     }
 }

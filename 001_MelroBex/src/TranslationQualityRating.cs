@@ -37,10 +37,8 @@ namespace MelroBex
 			string responseString = await LandaTroCommunicator.PostToWebService( "v1/rating", requestBody );
 			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse() as TranslationQualityRatingResponse;
 
-			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse;
+			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse ?? throw new Exception( "No rating in the response" );
 
-			// A null response gets past this check, so the next line then throws
-			// NullReferenceException.
 			if( response?.error != null )
 			{
 				throw new Exception( response.error.message );
@@ -70,7 +68,7 @@ namespace MelroBex
 			string responseString = await LandaTroCommunicator.PutToWebService( "v1/rating", requestBody );
 			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse() as TranslationQualityRatingResponse;
 
-			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse;
+			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse ?? throw new Exception( "No rating in the response" );
 
 			if( response?.error != null )
 			{

@@ -412,10 +412,13 @@ namespace ChatAddIn
                     _chatRecordContext.PostMessage(Miscellaneous.RemoveSpans(msg.CustLangMessage), _attributes.sendAsHtml);
                     _globalContext.LogMessage(ChatAddIn.Properties.Resources.logPrefix + "SendAutoResponder: Posted Message");
                 }
-                catch
+                catch (Exception e)
                 {
+                    _globalContext.LogMessage(ChatAddIn.Properties.Resources.logPrefix + "SendAutoResponder Error: " + e.Message);
                     msg.StatusType = StatusTypes.Failure;
                     msg.Status = "Error: Unable to send " + _attributes.CustLangName + " autoresponder.";
+                    // A message already printed shows the new status; otherwise it is printed now.
+                    if (msg.Table == null) PrintMessage(msg);
                 }
             }
             else
@@ -495,15 +498,16 @@ namespace ChatAddIn
                     return;
                 }
                 // Messages this control posts come back through MessagePosted as agent messages. A
-                // body that matches a known customer-language text with spans removed is such an
-                // echo, so it is dropped rather than printed a second time and sent to a second
-                // system thread.
+                // body that, without its "[ALMETRA::<id>] " prefix, matches a known customer-language
+                // text with spans removed is such an echo, so it is dropped rather than printed a
+                // second time and sent to a second system thread.
                 if (_messages != null && _messages.Count > 0)
                 {
+                    string body = Regex.Replace(msg.Body, @"^\[ALMETRA\:\:\d+\] ", "");
                     // Searching from the newest message first finds a recent echo quickly.
                     for (int i = _messages.Count - 1; i >= 0; i--)
                     {
-                        if (_messages[i].CustLangMessage.RemoveSpans().Equals(msg.Body))
+                        if (_messages[i].CustLangMessage.RemoveSpans().Equals(body))
                         {
                             return;
                         }
@@ -703,11 +707,14 @@ namespace ChatAddIn
                 TextAlign = ContentAlignment.MiddleCenter,
                 Tag = message
             };
+            // One bold font per notification serves every hover and is released with the label.
+            Font hoverFont = new Font(System.Windows.Forms.Control.DefaultFont, FontStyle.Bold);
+            notification.Disposed += (object sender, EventArgs e) => hoverFont.Dispose();
             notification.MouseEnter += (object sender, EventArgs e) =>
             {
                 notification.ForeColor = Color.DarkBlue;
                 notification.Cursor = System.Windows.Forms.Cursors.Hand;
-                notification.Font = new Font(System.Windows.Forms.Control.DefaultFont, FontStyle.Bold);
+                notification.Font = hoverFont;
             };
             notification.MouseLeave += (object sender, EventArgs e) =>
             {
@@ -759,21 +766,29 @@ namespace ChatAddIn
             }
             else
             {
-                // Creates a SOAP system thread and posts the message to the LandaTro console.
-                MelroBex.SOAP.Thread soapThread = _soap.CreateSystemThread(2, responseTxt, false, _attributes.sendAsHtml);
+                try
+                {
+                    // Creates a SOAP system thread and posts the message to the LandaTro console.
+                    MelroBex.SOAP.Thread soapThread = _soap.CreateSystemThread(2, responseTxt, false, _attributes.sendAsHtml);
 
-                var msg = CreateMessageObject(DateTime.Now, soapThread.Text, soapThread.Text, Sources.NoTranslate, _agentName, _attributes.sendAsHtml, true);
-                PrintMessage(msg);
-                _chatRecordContext.PostMessage(msg.AgentLangMessage.RemoveSpans(), _attributes.sendAsHtml);
-                responseTextBox.Text = "";
+                    var msg = CreateMessageObject(DateTime.Now, soapThread.Text, soapThread.Text, Sources.NoTranslate, _agentName, _attributes.sendAsHtml, true);
+                    PrintMessage(msg);
+                    _chatRecordContext.PostMessage(msg.AgentLangMessage.RemoveSpans(), _attributes.sendAsHtml);
+                    responseTextBox.Text = "";
+                }
+                catch (Exception ex)
+                {
+                    // A failed send is logged, and the text stays in the compose box to send again.
+                    _globalContext.LogMessage(Properties.Resources.logPrefix + "Failed to send untranslated message: " + ex.Message);
+                }
             }
         }
 
         private void responseTextBox_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            // The flag flips on every key event that reaches this handler, not only on F8, so the
-            // hotkey dialog opens only when an F8 press leaves the flag set.
-            _f8keypress = !_f8keypress;
+            // The flag flips on each F8 key event, and the hotkey dialog opens only when an F8
+            // press leaves the flag set.
+            if (e.Key == Key.F8) _f8keypress = !_f8keypress;
             if (e.Key == Key.F8 && _f8keypress)
             {
                 StandardTextHotkeyDialog stdTextDialog = new StandardTextHotkeyDialog(_globalContext, responseTextBox, _soap);
@@ -843,7 +858,8 @@ namespace ChatAddIn
             {
                 // The name column uses the widest "<name> says:" across all messages, so every row
                 // lines up. For example, widths of 60 and 85 px give 85 px for all rows.
-                newLabelWidth = System.Windows.Forms.TextRenderer.MeasureText(msg.Name + " says:", new System.Drawing.Font("Arial", Miscellaneous.FontSize)).Width;
+                using (var font = new System.Drawing.Font("Arial", Miscellaneous.FontSize))
+                    newLabelWidth = System.Windows.Forms.TextRenderer.MeasureText(msg.Name + " says:", font).Width;
 
                 if (newLabelWidth > labelWidth)
                 {

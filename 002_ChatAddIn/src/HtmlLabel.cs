@@ -1,6 +1,7 @@
 using RightNow.AddIns.AddInViews;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace ChatAddIn
@@ -21,7 +22,7 @@ namespace ChatAddIn
             ScrollBarsEnabled = false;
             Margin = new Padding(0, 0, 0, 0);
             Padding = new Padding(0, 0, 0, 0);
-            font = new Font("Arial Unicode MS", 14);
+            font = font ?? new Font(fontFamily, fontSize, GraphicsUnit.Pixel);
 
             DocumentText = bodyBeginTags + text + bodyEndTags;
             AdjustSize(text, parentWidth);
@@ -30,7 +31,7 @@ namespace ChatAddIn
         private void AdjustSize(string text, int parentWidth)
         {
             var size = new Size(parentWidth, 0);
-            size = TextRenderer.MeasureText(text, font, size, TextFormatFlags.WordBreak);
+            size = TextRenderer.MeasureText(Regex.Replace(text, "<[^>]*>", ""), font, size, TextFormatFlags.WordBreak);
             Height = size.Height;
             Width = parentWidth;
         }

@@ -221,13 +221,13 @@ namespace ChatAddIn
             _recordContext = recordContext;
             _globalContext = globalContext;
             _config = launcherConfig;
-            // The panel is disposed here when IIConnect is off, but the constructor still goes on
-            // to add the load button.
+            // The panel is disposed here when IIConnect is off, and no load button is added.
             if (!_globalContext.IIConnectEnabled)
             {
                 globalContext.LogMessage(Resources.logPrefix + " IIConnect not enabled.");
                 MessageBox.Show(this, "Cannot load Lingo Bridge Chat: IIConnect not enabled.");
                 DestroyWSControl();
+                return;
             }
             _loadButton = new LoadButton(this);
             Controls.Add(_loadButton);

@@ -168,7 +168,7 @@ namespace ChatAddIn
                 _attributes.globalContext.LogMessage(Properties.Resources.logPrefix + "Requested translation.");
 
                 ReturnedTranslation result = new ReturnedTranslation();
-                result = LandaTroCommunicator.JSONToObject(postResult, result) as ReturnedTranslation;
+                result = LandaTroCommunicator.JSONToObject(postResult, result) as ReturnedTranslation ?? throw new Exception("The translation service returned no translation.");
 
                 if (result?.error != null)
                 {
@@ -246,7 +246,7 @@ namespace ChatAddIn
             _messagesTable = new System.Windows.Forms.TableLayoutPanel();
             Miscellaneous.DoubleBuffer(_messagesTable);
             _messagesTable.RowCount = Source == Sources.NoTranslate ? 1 : 2;
-            for (int j = 0; j < Table.RowCount; j++) _messagesTable.RowStyles.Add(new RowStyle());
+            for (int j = 0; j < _messagesTable.RowCount; j++) _messagesTable.RowStyles.Add(new RowStyle());
             _messagesTable.ColumnCount = 2;
             _messagesTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             // This 24-pixel column holds the 24-pixel rating flag.
@@ -304,8 +304,8 @@ namespace ChatAddIn
 
             _labels[1].Text = _status;
             _labels[1].Dock = DockStyle.Fill;
-            // This resets the status type to Unknown, which colors the title bar gray.
-            StatusType = StatusTypes.Unknown;
+            // This applies the stored status type's color to the new title bar.
+            StatusType = _statusType;
             _labels[1].TextAlign = ContentAlignment.MiddleLeft;
             _labels[1].Padding = new Padding(0, 0, 10, 0);
 
@@ -398,7 +398,10 @@ namespace ChatAddIn
 
                     foreach (var label in _labels)
                     {
+                        // The label fonts are this table's own, so the replaced one is released.
+                        Font oldFont = label.Font;
                         label.Font = new Font(label.Font.FontFamily, Miscellaneous.FontSize - 2);
+                        oldFont.Dispose();
                     }
 
                     if (widestLabel == 0)

@@ -339,10 +339,9 @@ namespace ChatAddIn
             }
             catch (Exception e)
             {
-                // A failed transcript is only logged and shown, not rethrown, so the transfer
-                // continues to the LNThreads and the destroy.
+                // Rethrown so the transfer stops before the temporary incident is destroyed.
                 _gc.LogMessage(Resources.logPrefix + " Transcript creation failed: " + e.Message);
-                MessageBox.Show("Unable to save translation transcript. " + Resources.contactAlmetra);
+                throw new Exception("Unable to save translation transcript.");
             }
         }
 
@@ -436,13 +435,13 @@ namespace ChatAddIn
                 try
                 {
                     // The batch results are not checked, so a failure inside a single item is not
-                    // reported; only a failure of the whole call is caught.
+                    // reported; a failure of the whole call stops the transfer.
                     _client.Batch(_clientInfoHeader, _apiHeader, batchRequestItems.ToArray(), out BatchResponseItem[] results);
                 }
                 catch (Exception e)
                 {
                     _gc.LogMessage(Resources.logPrefix + "Batch LNThread creation failed: " + e.Message);
-                    MessageBox.Show("Warning: LNThread creation failed. Translation reports may be incomplete. " + Resources.contactAlmetra);
+                    throw new Exception("LNThread creation failed. Translation reports may be incomplete.");
                 }
             }
         }

@@ -82,6 +82,8 @@ namespace StandIns
         /// <summary>Attributes by class name, for example "IncidentCustomFieldsc".</summary>
         public Dictionary<string, MetaDataAttribute[]> MetaData { get; } = new Dictionary<string, MetaDataAttribute[]>();
         public List<GenericObject> GenericObjects { get; } = new List<GenericObject>();
+        /// <summary>IDs of incidents the session may read but not change; an update to one is refused.</summary>
+        public HashSet<long> ReadOnly { get; } = new HashSet<long>();
 
         /// <summary>Adds an incident; without a reference number it gets one of the form yyMMdd-000000.</summary>
         public StoredIncident AddIncident(string refNo = null)
@@ -127,7 +129,12 @@ namespace StandIns
             {
                 foreach (Incident incident in request.RNObjects)
                 {
-                    Apply(Find(incident), incident);
+                    StoredIncident stored = Find(incident);
+                    if (ReadOnly.Contains(stored.ID))
+                    {
+                        throw new FaultException("Incident " + stored.RefNo + " is read-only");
+                    }
+                    Apply(stored, incident);
                 }
             }
             return new UpdateResponse();
