@@ -223,7 +223,7 @@ namespace MelroBex
                 string json = await GetFromWebService(uri, path, login);
 
                 // Set the member values from the JSON data
-                instruction = JSONToObject(json, instruction) as Instruction;
+                instruction = JSONToObject(json, instruction) as Instruction ?? throw new Exception("No instruction in the response");
             }
             catch (Exception e)
             {
@@ -273,7 +273,7 @@ namespace MelroBex
                 string json = await GetFromWebService(uri, path, login);
 
                 // Set the member values from the JSON data
-                instruction = JSONToObject(json, instruction) as SourceTargetInstruction;
+                instruction = JSONToObject(json, instruction) as SourceTargetInstruction ?? throw new Exception("No instruction in the response");
             }
             catch (Exception e)
             {
@@ -307,8 +307,8 @@ namespace MelroBex
             // response is meaningful.
             SourceTargetInstruction instruction = await GetConsumerInstructionForLocales(uri, login, instructionType, consumerSourceLocaleId, "", disableSourceLocaleDefault, false);
 
-            // This throws if the response deserialised as null, before the null-conditional access
-            // below is reached.
+            // A response that deserialised as null has already thrown in
+            // GetConsumerInstructionForLocales.
             if (!instruction.sourceLocaleSupported)
             {
                 throw new Exception("Locale \"" + consumerSourceLocaleId + "\" is not supported by consumer");
