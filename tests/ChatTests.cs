@@ -209,13 +209,19 @@ namespace Tests
             servers.Connect.ReadOnly.Add(real.ID);
             int before = servers.Connect.GenericObjects.Count;
 
-            // The failure is shown in a dialog, which is closed once it is open.
-            using (var closer = new Timer { Interval = 200 })
+            // The failure is shown in a dialog, closed once it is open, on a thread of its own so
+            // that its message loop leaves nothing behind for other tests.
+            var chatEnd = new System.Threading.Thread(() =>
             {
-                closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
-                closer.Start();
-                soap.TransferContentToOscIncident(attributes, new List<MessageObject> { customer });
-            }
+                using (var closer = new Timer { Interval = 200 })
+                {
+                    closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
+                    closer.Start();
+                    soap.TransferContentToOscIncident(attributes, new List<MessageObject> { customer });
+                }
+            });
+            chatEnd.Start();
+            chatEnd.Join();
 
             Assert.True(servers.Connect.Incidents.ContainsKey(soap.AlmetraIncID));
             Assert.Equal(before, servers.Connect.GenericObjects.Count);
