@@ -135,7 +135,7 @@ namespace ChatAddIn
                 _translationInstructions);
 
             // Create UI with config.
-            return new Launcher(recordContext, _globalContext, c) as IWorkspaceComponent2;
+            return new Launcher(recordContext, _globalContext, c);
         }
 
         #region Plugin-Specific Properties

@@ -98,7 +98,7 @@ namespace ChatAddIn
             messageToTranslate = HtmlParser.ParseVariables(messageToTranslate);
 
             // Create a system thread containing the message being translated.
-            var systemThread = _attributes.soap.CreateSystemThread(threadType, messageToTranslate, false, IsHtml) ?? null;
+            var systemThread = _attributes.soap.CreateSystemThread(threadType, messageToTranslate, false, IsHtml);
 
             // An empty stored text is treated the same as a failed creation.
             if (systemThread == null || systemThread.Text.Length < 1)

@@ -145,8 +145,7 @@ namespace MelroBex
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes(login)));
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                // Instantiate the HTTP response message
-                HttpResponseMessage responseMessage = new HttpResponseMessage();
+                HttpResponseMessage responseMessage;
 
                 // Check the HTTP method
                 switch (method.ToUpper())
@@ -190,7 +189,7 @@ namespace MelroBex
                 // A new client is created and disposed for every request.
                 if (client != null)
                 {
-                    ((IDisposable)client).Dispose();
+                    client.Dispose();
                 }
             }
         }

@@ -126,7 +126,7 @@ namespace MelroBex
 				this._clientInfoHeader.AppID = _clientInfoText + "Get Class MetaData";
 				SOAP.MetaDataClass[] metaDataClass;
 
-				this._client.GetMetaDataForClass( this._clientInfoHeader, this._apiHeader, new string[1] { className }, new RNObjectType[0], (string[]) null, out metaDataClass );
+				this._client.GetMetaDataForClass( this._clientInfoHeader, this._apiHeader, new string[1] { className }, new RNObjectType[0], null, out metaDataClass );
 
 				return metaDataClass[ 0 ].Attributes;
 			}

@@ -35,7 +35,7 @@ namespace MelroBex
 			} );
 
 			string responseString = await LandaTroCommunicator.PostToWebService( "v1/rating", requestBody );
-			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse() as TranslationQualityRatingResponse;
+			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse();
 
 			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse ?? throw new Exception( "No rating in the response" );
 
@@ -66,7 +66,7 @@ namespace MelroBex
 			} );
 
 			string responseString = await LandaTroCommunicator.PutToWebService( "v1/rating", requestBody );
-			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse() as TranslationQualityRatingResponse;
+			TranslationQualityRatingResponse response = new TranslationQualityRatingResponse();
 
 			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse ?? throw new Exception( "No rating in the response" );
 
@@ -93,7 +93,7 @@ namespace MelroBex
 			// themselves.
 			string responseString = await LandaTroCommunicator.GetFromWebService( string.Format( "v1/rating/{0}", RatingId ) );
 
-			response = new TranslationQualityRatingResponse() as TranslationQualityRatingResponse;
+			response = new TranslationQualityRatingResponse();
 			response = LandaTroCommunicator.JSONToObject( responseString, response ) as TranslationQualityRatingResponse;
 
 			return response;
