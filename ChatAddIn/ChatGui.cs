@@ -620,16 +620,16 @@ namespace ChatAddIn
                 bool done = false;
 
                 // Only "flagged" and "un-flagged" can reach here because of the regex. Flagging
-                // stores 1 point and un-flagging stores 0.
+                // stores FLAG_ON and un-flagging stores FLAG_OFF.
                 switch (by.ToLower())
                 {
                     case "flagged":
                         DisplayRatingNotification(_attributes.endUserFlaggedMessageText.Replace("{customer}", commandMsg.Sender.DisplayName), targetMessage);
-                        done = await targetMessage.SetQualityRatingPoints(1);
+                        done = await targetMessage.SetQualityRatingPoints((int)TRANSLATION_QUALITY_RATING_APPROVED.FLAG_ON);
                         break;
                     case "un-flagged":
                         DisplayRatingNotification(_attributes.endUserUnFlaggedMessageText.Replace("{customer}", commandMsg.Sender.DisplayName), targetMessage);
-                        done = await targetMessage.SetQualityRatingPoints(0);
+                        done = await targetMessage.SetQualityRatingPoints((int)TRANSLATION_QUALITY_RATING_APPROVED.FLAG_OFF);
                         break;
                 }
 

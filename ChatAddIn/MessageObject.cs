@@ -448,8 +448,8 @@ namespace ChatAddIn
 
         private void SetupQualityRating(int ratingType, string ratingInstructions)
         {
-            // Only type 1 creates controls. Any other value leaves the flag column empty.
-            if (ratingType == 1)
+            // Only the flag rating type creates controls. Any other value leaves the flag column empty.
+            if (ratingType == (int)TRANSLATION_QUALITY_RATING_TYPE_IDS.FLAG_RATING)
             {
                 CreateQualityRatingControls_Flag(ratingInstructions);
             }
@@ -538,8 +538,8 @@ namespace ChatAddIn
 
         private void QualityRatingFlag_UpdateImage(Button ratingFlagButton)
         {
-            // Only RatingPoints equal to 1 counts as flagged.
-            ratingFlagButton.Image = this.rating.RatingPoints.HasValue && this.rating.RatingPoints.Value == 1 ? Properties.Resources.flag_active : Properties.Resources.flag_inactive;
+            // Only RatingPoints equal to FLAG_ON counts as flagged.
+            ratingFlagButton.Image = this.rating.RatingPoints.HasValue && this.rating.RatingPoints.Value == (int)TRANSLATION_QUALITY_RATING_APPROVED.FLAG_ON ? Properties.Resources.flag_active : Properties.Resources.flag_inactive;
             ratingFlagButton.Refresh();
         }
 
