@@ -300,10 +300,10 @@ namespace ChatAddIn
             _soap = soap;
 
             // Get the agent name based on the logged in user ID.
-            IList<IOptlistItem> canned_texts = _globalContext.GetOptlist(4);
+            IList<IOptlistItem> accounts = _globalContext.GetOptlist(4);
             int id = _globalContext.AccountId;
 
-            foreach (IOptlistItem item in canned_texts)
+            foreach (IOptlistItem item in accounts)
             {
                 if (item.ID == id)
                 {
@@ -607,7 +607,7 @@ namespace ChatAddIn
             try
             {
                 int translationId = int.Parse(groups["translationId"].Value);
-                string by = groups["action"].Value;
+                string action = groups["action"].Value;
 
                 // A flag must resolve to exactly one agent message with that translation ID. Zero
                 // or several matches throw and are logged, and no rating is changed.
@@ -621,7 +621,7 @@ namespace ChatAddIn
 
                 // Only "flagged" and "un-flagged" can reach here because of the regex. Flagging
                 // stores FLAG_ON and un-flagging stores FLAG_OFF.
-                switch (by.ToLower())
+                switch (action.ToLower())
                 {
                     case "flagged":
                         DisplayRatingNotification(_attributes.endUserFlaggedMessageText.Replace("{customer}", commandMsg.Sender.DisplayName), targetMessage);

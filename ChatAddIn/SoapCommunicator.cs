@@ -17,7 +17,7 @@ namespace ChatAddIn
     {
         private static string _clientInfoText = "Lingo Bridge Chat ";
 
-        // Incident Rerefernce Numbers
+        // Incident Reference Numbers
         private string _almetraIncRefNo = "";
         /// <summary>
         /// -1 means "not created yet"; CreateSystemThread also reads -1 as "use the temporary
@@ -136,7 +136,7 @@ namespace ChatAddIn
             if (isHtml)
                 contentType = "text/html";
 
-            string indResp_marker = "";
+            string markerId = "";
             string msgText = "";
 
             // Generate identifier for finding newly created thread w/ threadsync true.
@@ -146,8 +146,8 @@ namespace ChatAddIn
             {
                 // Update results do not hold the new thread's ID, so this GUID is the only way to
                 // pick the new thread out of the incident's threads.
-                indResp_marker = Guid.NewGuid().ToString();
-                string marker = "<span id=\"" + indResp_marker + "\"></span>";
+                markerId = Guid.NewGuid().ToString();
+                string marker = "<span id=\"" + markerId + "\"></span>";
                 msgText = text + marker;
             }
 
@@ -189,7 +189,7 @@ namespace ChatAddIn
             {
                 var threadList = GetSystemThreads();
                 foreach (SOAP.Thread thread in threadList)
-                    if (thread.Text.Contains(indResp_marker))
+                    if (thread.Text.Contains(markerId))
                         return thread;
 
                 // Throws rather than returning null, so callers can tell a missing match from a
