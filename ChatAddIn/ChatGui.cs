@@ -13,7 +13,7 @@ using System.Windows.Input;
 
 namespace ChatAddIn
 {
-    [System.AddIn.AddIn("Language I/O Chat Add-In", Version = "3.0")]
+    [System.AddIn.AddIn("Language I/O Chat Add-In", Version = Miscellaneous.version)]
     public class ChatGui : System.Windows.Forms.UserControl
     {
         #region Private Members

@@ -44,7 +44,7 @@ namespace ChatAddIn
     /// This display name and version are what the host shows for the add-in; the server config
     /// properties below are read by the host before Initialize runs.
     /// </summary>
-    [AddIn("Lingo Bridge Chat", Version = "3.0")]
+    [AddIn("Lingo Bridge Chat", Version = Miscellaneous.version)]
     public class LauncherFactory : IWorkspaceComponentFactory2
     {
         #region AddIn Configuration Properties
